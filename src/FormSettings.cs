@@ -70,7 +70,7 @@ namespace PDFSigner
 
       // The culture is switched after InitializeComponent, so this form's resources were already
       // applied under the previous UI culture. The new culture governs the number formatting below
-      // and in uint.Parse on save.
+      // and in uint.TryParse on save.
       if (config.Language.Length > 0)
       {
         CultureInfo language = new CultureInfo(config.Language);
@@ -236,17 +236,24 @@ namespace PDFSigner
     
     private void _btnSave_Click(object sender, EventArgs e)
     {
+      // The coordinates are parsed before anything is written. Empty, signed, non-digit or
+      // over-4294967295 text is reported, and the dialog stays open with config unchanged.
+      uint x, y, w, h;
+      if (!uint.TryParse(_txtBoxX.Text, out x) || !uint.TryParse(_txtBoxY.Text, out y)
+        || !uint.TryParse(_txtBoxW.Text, out w) || !uint.TryParse(_txtBoxH.Text, out h))
+      {
+        MessageBox.Show(this, new ComponentResourceManager(typeof(FormSettings)).GetString("coordinatesError"), this.Text);
+        return;
+      }
       config.OnlyPDFA = _chkBoxOnlyPDFA.Checked;
       config.VisibleSignature = _chkBoxVisibleSignature.Checked;
       config.SignatureSector = this.SignatureSector;
       config.SignatureUseSector = _radioButtonSector.Checked;
       config.SignatureUseCoordinates = _radioButtonCoordinates.Checked;
-      // uint.Parse throws on empty, signed, non-digit or over-4294967295 text. The Close call
-      // below is then never reached, and the fields above are already written.
-      config.SignatureX = uint.Parse(_txtBoxX.Text);
-      config.SignatureY = uint.Parse(_txtBoxY.Text);
-      config.SignatureW = uint.Parse(_txtBoxW.Text);
-      config.SignatureH = uint.Parse(_txtBoxH.Text);
+      config.SignatureX = x;
+      config.SignatureY = y;
+      config.SignatureW = w;
+      config.SignatureH = h;
       // When neither replace nor prefix is checked, the saved code is "2".
       config.OutputFile = _radioButtonReplaceOriginal.Checked ? "0" : _radioButtonAddPrefix.Checked ? "1" : "2";
       config.OutputFilePrefix = _txtBoxPrefix.Text;

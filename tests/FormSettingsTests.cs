@@ -126,14 +126,38 @@ namespace PDFSigner.Tests
     }
 
     [Fact]
-    public void SaveWithBadCoordinateThrowsAndStaysOpen()
+    public void SaveWithBadCoordinateWarnsAndWritesNothing()
     {
-      using (FormSettings form = new FormSettings(new Settings()))
+      Settings config = new Settings { SignatureX = 5 };
+      using (FormSettings form = new FormSettings(config))
       {
         form.Show();
+        string caption = null;
+        System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+        closer.Tick += (sender, e) =>
+        {
+          foreach (Form open in Application.OpenForms)
+          {
+            if (open != form)
+            {
+              caption = open.Text;
+              open.Close();
+              return;
+            }
+          }
+        };
+        closer.Start();
+        Find<CheckBox>(form, "_chkBoxOnlyPDFA").Checked = true;
+        Find<TextBox>(form, "_txtBoxX").Text = "7";
         Find<TextBox>(form, "_txtBoxW").Text = "12a";
-        Assert.Throws<FormatException>(() => Find<Button>(form, "_btnSave").PerformClick());
+        Find<Button>(form, "_btnSave").PerformClick();
+        closer.Dispose();
+
+        Assert.Equal(form.Text, caption);
         Assert.True(form.Visible);
+        Assert.False(config.OnlyPDFA);
+        Assert.Equal(5u, config.SignatureX);
+        Assert.Equal("", config.OutputFile);
       }
     }
 
